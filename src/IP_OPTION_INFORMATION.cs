@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace BRATEZA.UTIL
 {
-	[StructLayout(LayoutKind.Sequential, Pack = 1)]
+	[StructLayout(LayoutKind.Sequential)]
 	public struct IP_OPTION_INFORMATION
 	{
 		public byte TTL;
