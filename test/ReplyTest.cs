@@ -16,7 +16,7 @@ namespace BRATEZA.UTIL
 			ICMP_ECHO_REPLY reply = Marshal.PtrToStructure<ICMP_ECHO_REPLY>(buffer);
 			Marshal.FreeHGlobal(buffer);
 			Assert.AreEqual(3u, reply.RoundTripTime);
-			Assert.AreEqual((byte)64, reply.Options.TTL);
+			Assert.AreEqual(64, reply.Options.TTL);
 			Assert.AreEqual(7, reply.Options.OptionsData);
 		}
 	}
